@@ -1,0 +1,7 @@
+namespace Lib_Common.Shared.Dto
+{
+    public class FeaturePermissionDTO
+    {
+        public string PermissionId { get; set; }
+    }
+}

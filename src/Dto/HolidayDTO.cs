@@ -1,0 +1,11 @@
+using Lib_Common.Shared.Model.Localization;
+using System.Collections.Generic;
+
+namespace Lib_Common.Shared.Dto
+{ 
+    public class HolidayDTO
+    {
+        public int HolidayId { get; set; }    
+        public IEnumerable<LocalizedText> Names { get; set; }  
+    }
+}

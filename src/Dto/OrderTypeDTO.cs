@@ -1,0 +1,12 @@
+using Lib_Common.Shared.Model.Localization;
+using System.Collections.Generic;
+
+namespace Lib_Common.Shared.Dto
+{
+    public class OrderTypeDTO
+    {
+        public byte OrderTypeId { get; set; }
+        public IEnumerable<LocalizedText> Names { get; set; }
+
+    }
+}
