@@ -191,7 +191,7 @@ namespace Lib_Common.Shared.DataPush
         /// <summary>
         /// Scheduling is optional for coupons and there is no default time.
         /// </summary>
-        public CouponPushMeta() : base(new ScheduleSetting(ScheduleType.stOptional)) { }
+        public CouponPushMeta() : base(new ScheduleSetting(ScheduleType.ppsSchedulableEditable)) { }
     }
 
     /// <summary>

@@ -134,7 +134,7 @@ namespace Lib_Common.Shared.DataPush
             Label = "price";
         }
 
-        public PricePushMeta() : base(new ScheduleSetting(ScheduleType.stOptional)) { }
+        public PricePushMeta() : base(new ScheduleSetting(ScheduleType.ppsSchedulableEditable)) { }
     }
 
 }

@@ -1,4 +1,3 @@
-using Lib_Common.Shared.Dto.Navigation;
 using Lib_Common.Shared.Model;
 using Lib_Common.Shared.Model.Localization;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json;
-using Lib_Common.Shared.Media;
 using Lib_Common.Shared.Model.Survey;
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Lib_Common.Extensions;
 using Lib_Common.Shared.Model.Survey;
 using Newtonsoft.Json;
 

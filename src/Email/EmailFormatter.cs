@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lib_Shared.Extensions;
 using Lib_Shared.Models.Api;
 using Lib_Common.Shared.Extensions;
 

@@ -1,6 +1,4 @@
 using Lib_Common.Shared.Enums;
-using Lib_Shared.Enums;
-using Lib_Shared.Email;
 using Lib_Common.Shared.Extensions;
 using Lib_Shared.Models.Api;
 using Lib_Shared;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Lib_Common.Shared.Dto;
 using Lib_Common.Shared.Model.Order;
+using Lib_Common.Shared.Enums;
 using Lib_Common.Shared.Model.Survey;
 using Newtonsoft.Json;
 
@@ -163,7 +164,7 @@ namespace Lib_Common.Shared.Extensions;
             }
 
             var somethingMissed = true;
-            foreach(var trigger in question.Triggers) {
+            foreach(FollowUpQuestionTriggerDTO trigger in question.Triggers) {
                 var triggerResponse = GetTriggerQuestionAnswer(trigger.Question, responses);
                 if (!TriggeredAnswerContainsResponse(trigger.TriggeredAnswer, triggerResponse)) {
                     somethingMissed = false;
@@ -265,21 +266,21 @@ namespace Lib_Common.Shared.Extensions;
                     return true;
                 }
 
-                byte smType = (byte)OrderServingMethodsEnums.EnumSurveyServingMethodType.None;
+                byte smType = (byte)SurveyEnums.EnumSurveyServingMethodType.None;
 
                 if(o.OrderTypeID == 2) {
-                    smType = (byte)OrderServingMethodsEnums.EnumSurveyServingMethodType.Delivery;
+                    smType = (byte)SurveyEnums.EnumSurveyServingMethodType.Delivery;
                 }
                 
                 if(o.Contactless) {
-                    smType = (byte)OrderServingMethodsEnums.EnumSurveyServingMethodType.Contactless;
+                    smType = (byte)SurveyEnums.EnumSurveyServingMethodType.Contactless;
                 }
 
                 if(o.OrderTypeSubID == (int)OrderTypeSubEnums.EnumOrderTypeSubSource.Carry_Out) {
-                    smType = (byte)OrderServingMethodsEnums.EnumSurveyServingMethodType.Carryout;
+                    smType = (byte)SurveyEnums.EnumSurveyServingMethodType.Carryout;
                 }
 
-                if(smType == (byte)OrderServingMethodsEnums.EnumSurveyServingMethodType.None) {
+                if(smType == (byte)SurveyEnums.EnumSurveyServingMethodType.None) {
                     return true;
                 }
 

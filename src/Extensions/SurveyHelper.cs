@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Lib_Common.Shared.Enums;
 using Lib_Common.Shared.Model.Survey;
 using Lib_Common.Shared.Model.Order;
 

@@ -7,7 +7,7 @@ namespace Lib_Common.Shared.Model
     /// Which front end a feature applies to; values are stored as numbers from 0, so reordering
     /// changes stored meanings.
     /// </summary>
-    public enum FeatureProviderType
+    public enum FeatureFrontEndType
     {
         Corporate_POS = 0,
         Store_POS,

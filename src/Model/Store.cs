@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Lib_Common.Shared.Model.Coupon;
-using Lib_Common.Shared.Model.Payment;
 using Lib_Common.Shared.Model.StoreData;
 using Lib_Common.Shared.Model.StoreHierarchy;
 using Lib_Common.Shared.Model.Campaign;

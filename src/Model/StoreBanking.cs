@@ -1,4 +1,3 @@
-using Lib_Common.Shared.Model.Payment;
 
 namespace Lib_Common.Shared.Model;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Lib_Common.Shared.Model.Payment;
 using Newtonsoft.Json;
 
 namespace Lib_Common.Shared.Model;

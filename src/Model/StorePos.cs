@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using Lib_Common.Shared.Model.Coupon;
-using Lib_Common.Shared.Model.Payment;
 using Lib_Common.Shared.Model.StoreData;
 
 namespace Lib_Common.Shared.Model;

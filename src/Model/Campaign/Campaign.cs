@@ -4,8 +4,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.IO;
 using System.Linq;
 using Lib_Common.Shared.Email;
+using Lib_Common.Shared.Enums;
 using Lib_Common.Shared.Model.Schedule;
-using Lib_Common.Shared.Model.StoreOrder;
 
 namespace Lib_Common.Shared.Model.Campaign {
     /// <summary>
@@ -107,13 +107,13 @@ namespace Lib_Common.Shared.Model.Campaign {
             int lookBackPeriod;
 
             switch((int) OrderedInId) {
-                case (int) CampaignOrderCount.Week1:
+                case (int) CampaignOrderCount.Last7Days:
                     lookBackPeriod = 7;
                     break;
-                case (int) CampaignOrderCount.Week2:
+                case (int) CampaignOrderCount.Last2Weeks:
                     lookBackPeriod = 14;
                     break;
-                case (int) CampaignOrderCount.Month1:
+                case (int) CampaignOrderCount.Last30Days:
                     lookBackPeriod = 30;
                     break;
                 case (int) CampaignOrderCount.LastXDays:

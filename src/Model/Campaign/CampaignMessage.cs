@@ -186,7 +186,7 @@ namespace Lib_Common.Shared.Model.Campaign
         // Navigation properties
         public CampaignRun Run { get; set; }
 
-        public Lib_Common.Shared.Model.Store.Store Store { get; set; }
+        public Lib_Common.Shared.Model.Store Store { get; set; }
     }
 
     /// <summary>

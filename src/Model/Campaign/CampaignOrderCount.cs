@@ -11,5 +11,6 @@ public enum CampaignOrderCount : byte
     LastXDays,
     Empty,
     DateRange,
-    DaysRange
+    DaysRange,
+    RLastXDays
 }

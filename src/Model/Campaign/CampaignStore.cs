@@ -13,6 +13,6 @@ namespace Lib_Common.Shared.Model.Campaign
         // Navigation properties
         public Campaign Campaign { get; set; }
 
-        public Lib_Common.Shared.Model.Store.Store Store { get; set; }
+        public Lib_Common.Shared.Model.Store Store { get; set; }
     }
 }

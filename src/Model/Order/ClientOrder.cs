@@ -1,5 +1,4 @@
 using Lib_BAL_Order.Attributes;
-using Lib_Common.Shared.OrderHub.Enums;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 
@@ -26,7 +25,7 @@ public class ClientOrder
     [Required]
     [Range(1,3, ErrorMessage = "Invalid order type id")]
     [JsonProperty("orderType")]
-    public OrderType OrderType { get; set; }
+    public OrderHub.Enums.OrderType OrderType { get; set; }
 
     /// <summary>
     /// Option for order expedition.
@@ -42,7 +41,7 @@ public class ClientOrder
     [Required]
     [Range(1, 8, ErrorMessage = "Invalid order type sub type id")]
     [JsonProperty("orderTypeSubType")]
-    public OrderTypeSubType OrderTypeSubType { get; set; }
+    public OrderHub.Enums.OrderTypeSubType OrderTypeSubType { get; set; }
 
     /// <summary>
     /// Option for order expedition.

@@ -1,4 +1,4 @@
-using Lib_Common.GolfEntities; using Lib_Common.DataTableMapping; using System; using System.ComponentModel; using System.Threading.Channels;
+using System; using System.ComponentModel; using System.Threading.Channels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

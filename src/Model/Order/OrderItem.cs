@@ -1,5 +1,3 @@
-using Lib_Common.DataTableMapping;
-using Lib_Common.GolfEntities;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Lib_Common.Shared.Model.Order

@@ -1,5 +1,4 @@
 using Lib_Common.Shared.Extensions;
-using Lib_Common.Shared.Model.Store;
 using Newtonsoft.Json;
 
 namespace Lib_Common.Shared.Model.PricePush {

@@ -1,4 +1,5 @@
 using Lib_Shared;
+using Lib_Common.Shared.Email;
 
 namespace Lib_Common.Shared.SMS.PizzaCloud
 {
