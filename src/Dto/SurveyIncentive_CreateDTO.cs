@@ -31,7 +31,7 @@ namespace Lib_Common.Shared.Dto
             }
             set
             {
-                LocalizationHelper.SetLocalizedTexts(value);
+                DescriptionsJson = LocalizationHelper.SetLocalizedTexts(value);
             }
         }
         public int? InviteEmailTemplateId { get; set; }

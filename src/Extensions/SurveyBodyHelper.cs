@@ -100,10 +100,8 @@ namespace Lib_Common.Shared.Extensions;
             }
             
 
-            // Because & binds tighter than |, this reads as (isDirty && !submitMode) | (submitMode
-            // && empty && required), so any dirty, unsubmitted question returns the mandatory
-            // message regardless of its content.
-            if ((isDirty && !submitMode) | submitMode && string.IsNullOrEmpty(validationMask) && question.Question.IsRequired) {
+            // A touched or submitted question that is required and left empty is mandatory.
+            if (((isDirty && !submitMode) | submitMode) && string.IsNullOrEmpty(validationMask) && question.Question.IsRequired) {
                 return "ValidatorMsg_SurveyQuestionAnswerIsMandatory";
             }
 

@@ -59,35 +59,35 @@ public class Survey
     public string SMSResponse { get; set; }
     public string QRReceipt { get; set; }
     /// <summary>
-    /// The getter parses the stored SMSInvite text on every read. Assigning the list passes it to
-    /// the helper and does not change SMSInvite.
+    /// The getter parses the stored SMSInvite text on every read. Assigning the list stores it
+    /// in SMSInvite as JSON text.
     /// </summary>
     [NotMapped]
     public List<LocalizedText> SMSInvites
     {
         get => LocalizationHelper.GetLocalizedTexts(SMSInvite);
-        set => LocalizationHelper.SetLocalizedTexts(value);
+        set => SMSInvite = LocalizationHelper.SetLocalizedTexts(value);
     }
     
     [NotMapped]
     public List<LocalizedText> SMSReminders
     {
         get => LocalizationHelper.GetLocalizedTexts(SMSReminder);
-        set => LocalizationHelper.SetLocalizedTexts(value);
+        set => SMSReminder = LocalizationHelper.SetLocalizedTexts(value);
     }
     
     [NotMapped]
     public List<LocalizedText> SMSResponses
     {
         get => LocalizationHelper.GetLocalizedTexts(SMSResponse);
-        set => LocalizationHelper.SetLocalizedTexts(value);
+        set => SMSResponse = LocalizationHelper.SetLocalizedTexts(value);
     }
     
     [NotMapped]
     public List<LocalizedText> QRReceipts
     {
         get => LocalizationHelper.GetLocalizedTexts(QRReceipt);
-        set => LocalizationHelper.SetLocalizedTexts(value);
+        set => QRReceipt = LocalizationHelper.SetLocalizedTexts(value);
     }
     
     /// <summary>
