@@ -18,6 +18,8 @@ var order = new Order { SourceID = byte.Parse(args[1]), OrderTypeID = byte.Parse
 string Text(IEnumerable<LocalizedText> texts) =>
     texts?.FirstOrDefault(x => x.LanguageCode == order.CultureCode)?.Text ?? texts?.FirstOrDefault()?.Text ?? "";
 
+void PrintQuestion(SurveyBodyItem_QuestionDTO q) => Console.WriteLine($"  Q{q.QuestionId}: {Text(q.Question.Descriptions)}");
+
 var page = 1;
 Console.WriteLine($"{survey.Name}\nPage {page}");
 foreach (var item in survey.Body.PrepareBody(order).Items)
@@ -31,11 +33,11 @@ foreach (var item in survey.Body.PrepareBody(order).Items)
             Console.WriteLine($"  {Text(text.Names)}");
             break;
         case SurveyBodyItem_QuestionDTO question:
-            Console.WriteLine($"  Q{question.QuestionId}: {Text(question.Question.Descriptions)}");
+            PrintQuestion(question);
             break;
         case SurveyBodyItem_QuestionsBlockDTO block:
             foreach (SurveyBodyItem_QuestionDTO q in block.QuestionItems)
-                Console.WriteLine($"  Q{q.QuestionId}: {Text(q.Question.Descriptions)}");
+                PrintQuestion(q);
             break;
     }
 }
