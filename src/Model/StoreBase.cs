@@ -29,7 +29,7 @@ public class StoreBase
     {
         var dt = DateTime.UtcNow;
         var timeZone = TimeZoneInfo.FindSystemTimeZoneById(this.TimeZone);
-        return dt.AddMinutes(timeZone.GetUtcOffset(dt).TotalMinutes);
+        return TimeZoneInfo.ConvertTimeFromUtc(dt, timeZone);
     }
 
     /// <summary>
