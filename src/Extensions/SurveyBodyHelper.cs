@@ -422,9 +422,10 @@ namespace Lib_Common.Shared.Extensions;
 
                 var resultQuestions = new List<SurveyBodyItemDTO>();
                 var triggeredQuestions = new List<SurveyBodyItemDTO>();
+                var triggerQuestions = localBlock.GetTriggerQuestions();
 
                 foreach(SurveyBodyItem_QuestionDTO q in localBlock.QuestionItems) {
-                    if(q.HasTriggers is true && q.Triggers.Count > 0) {
+                    if(triggerQuestions.Any(t => t.QuestionId == q.QuestionId)) {
                         triggeredQuestions.Add((SurveyBodyItemDTO)q);
                     } else {
                         if(currentQuestionsCnt < maxQuestions) {

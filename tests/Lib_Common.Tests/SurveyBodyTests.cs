@@ -95,6 +95,9 @@ public class SurveyBodyTests
         Assert.Equal(1, Ids(shuffled.QuestionItems).Last());
         Assert.Equal(new[] { 1, 2, 3, 4 }, Ids(shuffled.QuestionItems).Order());
 
+        var keepsSource = (SurveyBodyItem_QuestionsBlockDTO)Body(Block(1, false, Q(1), Q(2, triggers: T(3, "Yes")), Q(3))).PrepareBody(new Order()).Items[0];
+        Assert.Equal(new[] { 1, 2, 3 }, Ids(keepsSource.QuestionItems));
+
         var onlyTriggered = (SurveyBodyItem_QuestionsBlockDTO)Body(Block(null, false, Q(1, triggers: T(9, "Yes")))).Items[0];
         Assert.True(onlyTriggered.IsEmptyQBlock());
         Assert.Empty(Body(Block(null, false, Q(1, triggers: T(9, "Yes")))).PrepareBody(new Order()).Items);
