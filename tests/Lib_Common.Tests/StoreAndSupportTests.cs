@@ -26,6 +26,7 @@ public class StoreAndSupportTests
         var store = new StorePos { TimeZone = Zone, BUSDayStartMinute = 240, StoreSettings = new[] { new StoreSetting { SettingId = 148, Value = "acct" } } };
 
         Assert.InRange(store.Now() - TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, Chicago), TimeSpan.FromSeconds(-5), TimeSpan.FromSeconds(5));
+        Assert.NotEqual(DateTimeKind.Utc, store.Now().Kind);
         Assert.InRange(store.UTCNow() - DateTime.UtcNow, TimeSpan.FromSeconds(-5), TimeSpan.FromSeconds(5));
         var storeTime = new DateTime(2024, 7, 1, 12, 0, 0);
         Assert.Equal(TimeZoneInfo.ConvertTimeToUtc(storeTime, Chicago), store.StoreTimeToUTC(storeTime));
@@ -44,6 +45,22 @@ public class StoreAndSupportTests
         var winter = new DateTime(2024, 1, 15, 12, 0, 0);
         Assert.Equal(TimeZoneInfo.ConvertTimeToUtc(winter, Chicago), store.StoreTimeToUTC(winter));
         Assert.Equal(winter, store.UTCTimeToStoreTime(TimeZoneInfo.ConvertTimeToUtc(winter, Chicago)));
+    }
+
+    [Fact]
+    public void PrimaryAddressAddressTextsAndActiveStoreCount()
+    {
+        var home = new Address { IsPrimary = true, StreetNo = "12", Address1 = "Main St", City = "Town", State = "ST", Zip = "00000" };
+        var profile = new CustomerProfile { Addresses = new[] { new Address { IsPrimary = true, IsRemoved = true }, new Address { IsPrimary = false }, home } };
+        Assert.Same(home, profile.GetCustomerPrimaryAddress());
+        Assert.Null(new CustomerProfile { Addresses = new[] { new Address { IsPrimary = true, IsRemoved = true } } }.GetCustomerPrimaryAddress());
+        Assert.Null(new CustomerProfile().GetCustomerPrimaryAddress());
+        Assert.Equal("12 Main St, Town, ST, 00000", home.AddressString);
+        Assert.Equal("Main St, Town, ST, 00000", new StoreBase { Address1 = "Main St", City = "Town", State = "ST", Zip = "00000" }.StoreFullAddress);
+
+        var coupon = new Lib_Common.Shared.Model.Coupon.Coupon { CouponAvailabilities = new[] { true, false, true }.Select(a => new Lib_Common.Shared.Model.Coupon.CouponAvailability { IsActive = a }).ToList() };
+        Assert.Equal(2, coupon.NoOfActiveStores);
+        Assert.Equal(0, new Lib_Common.Shared.Model.Coupon.Coupon { CouponAvailabilities = null }.NoOfActiveStores);
     }
 
     static (string, int) Label<T>() where T : ICacheLabel => (T.CacheLabel, T.CacheDelay);
