@@ -399,10 +399,11 @@ namespace Lib_Common.Shared.Extensions;
                 QuestionItems = PrepareBodyItems(block.QuestionItems, order)
             };
 
+            var triggerQuestions = localBlock.GetTriggerQuestions();
+
             if (block.IsRandomSort) {
                 // Triggered questions keep their order and are appended after the shuffled regular
                 // ones.
-                var triggerQuestions = localBlock.GetTriggerQuestions();
                 //NO RANDOM SHUFFLE FOR TRIGGERED QUESTIONS
                 
                 var questions = localBlock.GetRegularQuestions();
@@ -422,7 +423,6 @@ namespace Lib_Common.Shared.Extensions;
 
                 var resultQuestions = new List<SurveyBodyItemDTO>();
                 var triggeredQuestions = new List<SurveyBodyItemDTO>();
-                var triggerQuestions = localBlock.GetTriggerQuestions();
 
                 foreach(SurveyBodyItem_QuestionDTO q in localBlock.QuestionItems) {
                     if(triggerQuestions.Any(t => t.QuestionId == q.QuestionId)) {
