@@ -14,7 +14,7 @@ public static class EmailFormatter
     /// </summary>
     private static string FormatData(object data, AttributeType type)
     {
-        if (data == null)
+        if (data == null && type != AttributeType.ExpirationDate)
         {
             return string.Empty;
         }

@@ -18,12 +18,12 @@ public class EmailTests
     [Fact]
     public void FormatEmailFillsMappedPlaceholders()
     {
-        var data = new Dictionary<string, object> { ["FirstName"] = "Ann", ["Points"] = 40, ["Phone"] = "5551234567", ["Expires"] = "June 1" };
+        var data = new Dictionary<string, object> { ["FirstName"] = "Ann", ["Points"] = 40, ["Phone"] = "5551234567", ["Expires"] = "June 1", ["NoEnd"] = null! };
         var mapping = Map(("name", "FirstName", AttributeType.String), ("points", "Points", AttributeType.Int),
-            ("phone", "Phone", AttributeType.Phone), ("exp", "Expires", AttributeType.ExpirationDate));
+            ("phone", "Phone", AttributeType.Phone), ("exp", "Expires", AttributeType.ExpirationDate), ("noEnd", "NoEnd", AttributeType.ExpirationDate));
 
-        Assert.Equal("Hi Ann, 40 points, call 555-123-4567, ends June 1.",
-            EmailFormatter.FormatEmail(data, "Hi {{name}}, {{points}} points, call {{phone}}, ends {{exp}}.", mapping));
+        Assert.Equal("Hi Ann, 40 points, call 555-123-4567, ends June 1, then Never.",
+            EmailFormatter.FormatEmail(data, "Hi {{name}}, {{points}} points, call {{phone}}, ends {{exp}}, then {{noEnd}}.", mapping));
     }
 
     [Fact]
