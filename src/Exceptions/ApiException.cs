@@ -56,7 +56,8 @@ public class ApiException : Exception
     public ApiException(HttpResponseMessage response) {
         string responseResult = response.Content.ReadAsStringAsync().Result;
         
-        var res = JsonConvert.DeserializeObject<ErrorModelDTO>(responseResult);
+        ErrorModelDTO? res = null;
+        try { res = JsonConvert.DeserializeObject<ErrorModelDTO>(responseResult); } catch (JsonException) { }
         string? message = res?.Message;
         string? stParams = res?.Params;
 
