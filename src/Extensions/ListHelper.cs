@@ -6,9 +6,9 @@ namespace Lib_Common.Shared.Extensions
     public static class ListHelper
     {
         /// <summary>
-        /// A single shared Random instance, used by every call.
+        /// The thread-safe shared Random instance, used by every call.
         /// </summary>
-        private static readonly Random rng = new Random();
+        private static readonly Random rng = Random.Shared;
 
         /// <summary>
         /// In-place Fisher-Yates shuffle. Example: with 3 items, it swaps index 2 with a random

@@ -61,7 +61,7 @@ namespace Lib_Common.Shared.Model
     }
     public class StoreCultureGroup : StoreSharingGroup
     {
-        [Column("StoreEmailGroupID")] 
+        [Column("StoreCultureGroupID")] 
         public int GroupId { get; set; }
     }
 

@@ -9,7 +9,7 @@ public class SurveyEmailTemplate
 {
     [Column("EmailTemplateID")]
     public int EmailTemplateId { get; set; }
-    [Column("EmailTemplateID")]
+    [Column("EmailTemplateTypeID")]
     public int EmailTemplateTypeId { get; set; }
     public string Name { get; set; }
 }
