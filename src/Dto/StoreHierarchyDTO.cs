@@ -46,14 +46,13 @@ namespace Lib_Common.Shared.Dto
         }
 
         /// <summary>
-        /// Hashes the HierarchyFolders list reference, while Equals compares its contents, so equal
-        /// hierarchies with separate but equal lists can hash differently.
+        /// Hashes the HierarchyFolders count, as Equals compares its contents.
         /// </summary>
         public override int GetHashCode()
         {
             return System.HashCode.Combine(
                 this.StoreHierarchyId, this.Name, this.Shared, 
-                this.AllowDuplicates, this.Owner, this.OwnerId, this.HierarchyFolders
+                this.AllowDuplicates, this.Owner, this.OwnerId, this.HierarchyFolders?.Count
             );
         }
     }

@@ -24,13 +24,12 @@ namespace Lib_Common.Shared.Dto
             }
 
             StoreHierarchyFolderDTO other = obj as StoreHierarchyFolderDTO;
-            // Folders and their StoreHierarchy are compared by value; a hierarchy whose folders
-            // point back to it makes this comparison recurse without end.
+            // The StoreHierarchy is compared by its id, since its folders point back to this one.
             return this.StoreHierarchyFolderId == other.StoreHierarchyFolderId &&
                    this.Name == other.Name &&
                    this.ParentId == other.ParentId &&
                    this.StoreHierarchyId == other.StoreHierarchyId &&
-                   object.Equals(this.StoreHierarchy, other.StoreHierarchy) &&
+                   this.StoreHierarchy?.StoreHierarchyId == other.StoreHierarchy?.StoreHierarchyId &&
                    (this.Stores == other.Stores ||
                     (this.Stores != null && other.Stores != null &&
                      this.Stores.SequenceEqual(other.Stores)))
@@ -38,13 +37,13 @@ namespace Lib_Common.Shared.Dto
         }
 
         /// <summary>
-        /// Stores is hashed by list reference although Equals compares it element by element.
+        /// Stores is hashed by its count, as Equals compares it element by element.
         /// </summary>
         public override int GetHashCode()
         {
             return System.HashCode.Combine(
                 this.StoreHierarchyFolderId, this.Name, this.ParentId, this.StoreHierarchyId,
-                this.StoreHierarchy, this.Stores
+                this.StoreHierarchy?.StoreHierarchyId, this.Stores?.Count
             );
         }
     }

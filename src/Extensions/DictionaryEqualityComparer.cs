@@ -41,6 +41,9 @@ namespace Lib_Common.Shared.Extensions
             if (ReferenceEquals(d1, d2))
                 return true;
 
+            if (d1 == null || d2 == null)
+                return false;
+
             // With equal counts, finding every key of d1 in d2 is enough to prove both key sets
             // match.
             if (d1.Keys.Count != d2.Keys.Count)
@@ -50,8 +53,7 @@ namespace Lib_Common.Shared.Extensions
             {
                 if (d2.TryGetValue(kvp.Key, out TValue value))
                 {
-                    // Calls Equals on the value from d1, so a null value in d1 throws.
-                    if (!kvp.Value.Equals(value))
+                    if (!EqualityComparer<TValue>.Default.Equals(kvp.Value, value))
                         return false;
                 }
                 else

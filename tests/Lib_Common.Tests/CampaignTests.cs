@@ -94,7 +94,7 @@ public class CampaignTests
         RecurrecyMonthly Monthly(OrdinalNumber n) => new() { Specific_Day = 1, Calc_Day = new Recurrency_DaysMonthly { OrdinalNumber = n, Calc_DayOfWeek = DayOfWeek.Tuesday, Calc_NumberOfMonths = 1 } };
         Assert.Equal(Monthly(OrdinalNumber.Second), Monthly(OrdinalNumber.Second));
         Assert.NotEqual(Monthly(OrdinalNumber.Second), Monthly(OrdinalNumber.Last));
-        Assert.Equal(new RecurrecyMonthly { Specific_Day = 1 }, Monthly(OrdinalNumber.Last));
+        Assert.NotEqual(new RecurrecyMonthly { Specific_Day = 1 }, Monthly(OrdinalNumber.Last));
 
         RecurrecyYearly Yearly(int month) => new() { EveryYears = 1, Calc_Day = new Recurrency_DaysYearly { OrdinalNumber = OrdinalNumber.First, Calc_DayOfWeek = DayOfWeek.Monday, Month = month } };
         Assert.Equal(Yearly(9), Yearly(9));

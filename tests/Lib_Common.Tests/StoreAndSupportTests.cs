@@ -105,6 +105,7 @@ public class StoreAndSupportTests
         var bare = From(HttpStatusCode.NotFound, """{"Message":" "}""");
         Assert.Equal((HttpStatusCode.NotFound, "", null), (bare.StatusCode, bare.Message, bare.Params));
         Assert.Equal(HttpStatusCode.Conflict, From(HttpStatusCode.Conflict, "").StatusCode);
+        Assert.Equal(HttpStatusCode.BadGateway, From(HttpStatusCode.BadGateway, "<html>Bad gateway</html>").StatusCode);
 
         var made = new ApiException(HttpStatusCode.Forbidden, "No", "p");
         Assert.Equal((HttpStatusCode.Forbidden, "No", "p"), (made.StatusCode, made.Message, made.Params));
@@ -138,6 +139,9 @@ public class StoreAndSupportTests
         var comparer = new DictionaryEqualityComparer<string, string>();
         Assert.True(comparer.ListEquals(null!, null!));
         Assert.False(comparer.ListEquals(new(), null!));
+        Assert.False(comparer.ListEquals(new() { null! }, new() { new() }));
+        Assert.True(comparer.Equals(new() { ["a"] = null! }, new() { ["a"] = null! }));
+        Assert.False(comparer.Equals(new() { ["a"] = null! }, new() { ["a"] = "1" }));
         Assert.False(comparer.Equals(new Dictionary<string, string> { ["a"] = "1" }, new Dictionary<string, string> { ["b"] = "1" }));
         Assert.Equal(comparer.GetHashCode(new() { ["a"] = "1", ["b"] = "2" }), comparer.GetHashCode(new() { ["b"] = "2", ["a"] = "1" }));
         Assert.NotEqual(new Header { HText = "a", Hide = 1 }, new Header { HText = "a" });
@@ -156,5 +160,10 @@ public class StoreAndSupportTests
         Assert.Equal(Hierarchy("1"), Hierarchy("1"));
         Assert.NotEqual(Hierarchy("1"), Hierarchy("2"));
         Assert.NotEqual(Hierarchy("1"), new StoreHierarchyDTO { StoreHierarchyId = "h", Name = "Regions" });
+        Assert.Equal(Folder("1").GetHashCode(), Folder("1").GetHashCode());
+        Assert.Equal(Hierarchy("1").GetHashCode(), Hierarchy("1").GetHashCode());
+
+        StoreHierarchyDTO Linked() { var h = Hierarchy("1"); h.HierarchyFolders[0].StoreHierarchy = h; return h; }
+        Assert.Equal(Linked(), Linked());
     }
 }

@@ -43,11 +43,10 @@ namespace Lib_Common.Shared.Model.Reports {
         }
 
         /// <summary>
-        /// Hashes the list references while Equals compares contents, so two equal instances can
-        /// produce different hash codes; do not use this type as a dictionary or set key.
+        /// Hashes the list counts, as Equals compares their contents.
         /// </summary>
         public override int GetHashCode() {
-            return HashCode.Combine(Title, Headers, Style, Data, Footer);
+            return HashCode.Combine(Title, Headers.SelectMany(x => x).Count(), Style.Count, Data.Count, Footer.Count);
         }
     }
 

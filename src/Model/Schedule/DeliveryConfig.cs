@@ -107,10 +107,9 @@ public class RecurrecyWeekly : IEquatable<RecurrecyWeekly>
     public override bool Equals(object? obj) => Equals(obj as RecurrecyWeekly);
 
     /// <summary>
-    /// The hash combines the array reference rather than its contents, so equal weeklies can hash
-    /// differently; keep that in mind before using them as dictionary keys.
+    /// The hash combines the array length, as Equals compares its contents.
     /// </summary>
-    public override int GetHashCode() => HashCode.Combine(EveryWeeks, DaysOfWeek);
+    public override int GetHashCode() => HashCode.Combine(EveryWeeks, DaysOfWeek.Length);
 }
 
 /// <summary>
@@ -198,17 +197,18 @@ public class RecurrecyMonthly : IEquatable<RecurrecyMonthly>
         if (other == null)
             return false;
 
-        // If this Calc_Day is null, the other side's Calc_Day is ignored. Specific_Month is never
-        // compared, although GetHashCode includes it.
         if (Calc_Day == null)
         {
             return IsSpecificDayOfMonth == other.IsSpecificDayOfMonth
-               && Specific_Day == other.Specific_Day;
+               && Specific_Day == other.Specific_Day
+               && Specific_Month == other.Specific_Month
+               && other.Calc_Day == null;
         }
         else
         {
             return IsSpecificDayOfMonth == other.IsSpecificDayOfMonth
                 && Specific_Day == other.Specific_Day
+                && Specific_Month == other.Specific_Month
                 && Calc_Day.Equals(other.Calc_Day);
         }
     }
@@ -237,13 +237,13 @@ public class RecurrecyYearly : IEquatable<RecurrecyYearly>
         if (other == null)
             return false;
 
-        // If this Calc_Day is null, the other side's Calc_Day is not compared.
         if (Calc_Day == null)
         {
             return EveryYears == other.EveryYears
                 && IsSpecificDayOfYear == other.IsSpecificDayOfYear
                 && Specific_Month == other.Specific_Month
-                && Specific_Day == other.Specific_Day;
+                && Specific_Day == other.Specific_Day
+                && other.Calc_Day == null;
         }
         else
         {
