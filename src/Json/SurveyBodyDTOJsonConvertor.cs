@@ -51,69 +51,69 @@ namespace Lib_Common.Shared.Json
                 return q;
             }
 
-            var jArray = JToken.Load(reader);
-            if (jArray.Type == JTokenType.Null) return null;
+            var jBody = JToken.Load(reader);
+            if (jBody.Type == JTokenType.Null) return null;
 
-            var jItems = (JArray)jArray["items"];
+            var jItems = (JArray)jBody["items"];
             if (jItems == default(JArray)) return null;
 
-            var item = new SurveyBodyDTO();
+            var body = new SurveyBodyDTO();
 
-            foreach (var i in jItems)
+            foreach (var jItem in jItems)
             {
                 // First pass reads only the type discriminator. The full object is then
                 // deserialized again as its concrete type.
-                var itemType = i.ToObject<SurveyBodyItemDTO>();
+                var itemType = jItem.ToObject<SurveyBodyItemDTO>();
 
                 if (itemType.Type == BodyItemType.bitPageBreak)
                 {
                     // A page break carries no data, so a fresh instance is used and its JSON
                     // fields are ignored.
-                    var jItem = new SurveyBodyItem_PageBreakDTO();
-                    item.Items.Add(jItem);
+                    var bodyItem = new SurveyBodyItem_PageBreakDTO();
+                    body.Items.Add(bodyItem);
                 }
 
                 if (itemType.Type == BodyItemType.bitTitle)
                 {
-                    var jItem = i.ToObject<SurveyBodyItem_TitleDTO>();
-                    item.Items.Add(jItem);
+                    var bodyItem = jItem.ToObject<SurveyBodyItem_TitleDTO>();
+                    body.Items.Add(bodyItem);
                 }
 
                 if (itemType.Type == BodyItemType.bitDescription)
                 {
-                    var jItem = i.ToObject<SurveyBodyItem_DescriptionDTO>();
-                    item.Items.Add(jItem);
+                    var bodyItem = jItem.ToObject<SurveyBodyItem_DescriptionDTO>();
+                    body.Items.Add(bodyItem);
                 }
 
                 if (itemType.Type == BodyItemType.bitQuestion)
                 {
-                    var jItem = ParseQuestion(i);
-                    item.Items.Add(jItem);
+                    var bodyItem = ParseQuestion(jItem);
+                    body.Items.Add(bodyItem);
                 }
 
                 if (itemType.Type == BodyItemType.bitQuestionsBlock)
                 {
-                    var jItem = new SurveyBodyItem_QuestionsBlockDTO();
+                    var bodyItem = new SurveyBodyItem_QuestionsBlockDTO();
                     // The explicit cast throws if "isRandomSort" is missing or not convertible to
                     // a boolean.
-                    jItem.IsRandomSort = (Boolean)i["isRandomSort"];
+                    bodyItem.IsRandomSort = (Boolean)jItem["isRandomSort"];
                     // A missing "maxQuestions" becomes 0. A JSON null token goes through the
                     // nullable cast instead.
-                    jItem.MaxQuestions = i["maxQuestions"] == null ? 0 : (Int32?)i["maxQuestions"];
+                    bodyItem.MaxQuestions = jItem["maxQuestions"] == null ? 0 : (Int32?)jItem["maxQuestions"];
 
                     // The loop below throws if "questionItems" is absent.
-                    var jQuestionItems = (JArray)i["questionItems"];
+                    var jQuestionItems = (JArray)jItem["questionItems"];
                     foreach (var qi in jQuestionItems)
                     {
                         var q = ParseQuestion(qi);
-                        jItem.QuestionItems.Add(q);
+                        bodyItem.QuestionItems.Add(q);
                     }
 
-                    item.Items.Add(jItem);
+                    body.Items.Add(bodyItem);
                 }
             }
 
-            return item;
+            return body;
         }
 
         public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
