@@ -153,24 +153,24 @@ namespace Lib_Common.Shared.Extensions;
         }
         
         /// <summary>
-        /// Despite the variable name, this returns true only when every trigger matches; the first
-        /// mismatch stops the loop and returns false.
+        /// Returns true only when every trigger matches; the first mismatch stops the loop and
+        /// returns false.
         /// </summary>
         public static bool IsTriggered(this SurveyBodyItem_QuestionDTO question, Dictionary<int, SurveyQuestionResponseDTO> responses) {
             if (question.Triggers.Count == 0) {
                 return false;
             }
 
-            var somethingMissed = true;
+            var allMatched = true;
             foreach(FollowUpQuestionTriggerDTO trigger in question.Triggers) {
                 var triggerResponse = GetTriggerQuestionAnswer(trigger.Question, responses);
                 if (!TriggeredAnswerContainsResponse(trigger.TriggeredAnswer, triggerResponse)) {
-                    somethingMissed = false;
+                    allMatched = false;
                     break;
                 }
             }
             
-            return somethingMissed;
+            return allMatched;
         }
 
         public static string? GetTriggerQuestionAnswer(SurveyQuestionDTO question, Dictionary<int, SurveyQuestionResponseDTO> responses) {
@@ -294,47 +294,45 @@ namespace Lib_Common.Shared.Extensions;
         /// empty pages.
         /// </summary>
         public static SurveyBodyDTO PrepareBody(this SurveyBodyDTO body, Order? order) {
-            var localBody = body; 
-            
-            if(localBody.Items.Count == 0) {
-                return localBody;
+            if(body.Items.Count == 0) {
+                return body;
             }
             
-            localBody.Items = PrepareBodyItems(localBody.Items, order);
+            body.Items = PrepareBodyItems(body.Items, order);
             
             // PROCESS BLOCKS
-            for(int i = 0; i < localBody.Items.Count; i++) {
-                if(localBody.Items[i].Type == BodyItemType.bitQuestionsBlock) {
-                    var updatedBlock = PrepareQuestionsBlock((SurveyBodyItem_QuestionsBlockDTO)localBody.Items[i], order);
+            for(int i = 0; i < body.Items.Count; i++) {
+                if(body.Items[i].Type == BodyItemType.bitQuestionsBlock) {
+                    var updatedBlock = PrepareQuestionsBlock((SurveyBodyItem_QuestionsBlockDTO)body.Items[i], order);
 
                     if (!updatedBlock.IsEmptyQBlock()) {
-                        localBody.Items[i] = updatedBlock;
+                        body.Items[i] = updatedBlock;
                     } else {
                         // Stepping i back keeps the item that shifted into slot i from being
                         // skipped.
-                        localBody.Items.RemoveAt(i);
+                        body.Items.RemoveAt(i);
                         i--;
                     }
                 }
             }
             
             //REMOVE PAGE FROM THE BEGINNING AND THE END
-            while(body.Items.Count > 0 && (localBody.Items[0].Type == BodyItemType.bitPageBreak || localBody.Items[localBody.Items.Count-1].Type == BodyItemType.bitPageBreak)) {
-                if(localBody.Items[0].Type == BodyItemType.bitPageBreak) {
-                    localBody.Items.RemoveAt(0);
+            while(body.Items.Count > 0 && (body.Items[0].Type == BodyItemType.bitPageBreak || body.Items[body.Items.Count-1].Type == BodyItemType.bitPageBreak)) {
+                if(body.Items[0].Type == BodyItemType.bitPageBreak) {
+                    body.Items.RemoveAt(0);
                 }
 
                 // The count is rechecked because removing the front item may have emptied the
                 // list.
-                if(localBody.Items.Count > 0 && localBody.Items[localBody.Items.Count-1].Type == BodyItemType.bitPageBreak) {
-                    localBody.Items.RemoveAt(localBody.Items.Count-1);
+                if(body.Items.Count > 0 && body.Items[body.Items.Count-1].Type == BodyItemType.bitPageBreak) {
+                    body.Items.RemoveAt(body.Items.Count-1);
                 }
             }
 
-            localBody.Items = CleanupPageBreaks(localBody.Items);
-            localBody.Items = RemoveEmptyPages(localBody.Items);
+            body.Items = CleanupPageBreaks(body.Items);
+            body.Items = RemoveEmptyPages(body.Items);
 
-            return localBody;
+            return body;
         }
 
         /// <summary>
@@ -426,10 +424,10 @@ namespace Lib_Common.Shared.Extensions;
 
                 foreach(SurveyBodyItem_QuestionDTO q in localBlock.QuestionItems) {
                     if(triggerQuestions.Any(t => t.QuestionId == q.QuestionId)) {
-                        triggeredQuestions.Add((SurveyBodyItemDTO)q);
+                        triggeredQuestions.Add(q);
                     } else {
                         if(currentQuestionsCnt < maxQuestions) {
-                            resultQuestions.Add((SurveyBodyItemDTO)q);
+                            resultQuestions.Add(q);
                             currentQuestionsCnt++;
                         }
                     }
