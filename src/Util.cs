@@ -139,8 +139,7 @@ namespace Lib_Common.Shared
                 return date.ToString("MM-dd-yyyy");
             }
             var culture = new System.Globalization.CultureInfo(cultureCode);
-            var rst = date.ToString(culture.DateTimeFormat.ShortDatePattern, culture);
-            return rst;
+            return date.ToString(culture.DateTimeFormat.ShortDatePattern, culture);
         }
     }
 }

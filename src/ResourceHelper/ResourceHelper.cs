@@ -22,14 +22,14 @@ namespace Lib_Common.Shared.ResourceHelper
                 {
                     using (StreamReader reader = new StreamReader(stream))
                     {
-                        StringBuilder iii = new StringBuilder();
+                        StringBuilder builder = new StringBuilder();
                         while (!reader.EndOfStream)
                         {
-                            iii.AppendLine(reader.ReadLine());
+                            builder.AppendLine(reader.ReadLine());
                         }
                         // Escaped quotes are turned back into plain quotes, and every line gets a
                         // newline ending, including the last one.
-                        return iii.ToString().Replace("\\\"", "\"");
+                        return builder.ToString().Replace("\\\"", "\"");
                     }
                 }
                 else
@@ -81,8 +81,7 @@ namespace Lib_Common.Shared.ResourceHelper
         {
             Assembly assembly = Assembly.GetCallingAssembly(); // Get the current assembly
             string json = ReadEmbeddedResourceJson(assembly, resourceName);
-            T result = JsonConvert.DeserializeObject<T>(json);
-            return result;
+            return JsonConvert.DeserializeObject<T>(json);
         }
 
         /// <summary>
