@@ -78,13 +78,9 @@ namespace Lib_Common.Shared.Dto
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = 0;
-
             // IsRemoteAccessEnabled is left out of the hash; equal objects still hash alike, since
             // every hashed member is also compared.
-            hashCode = HashCode.Combine(HashCode.Combine(StoreKey, BrandId, StoreCode, Name, Address1, City, State), Zip, Country, Nickname, Phone, StatusId, RegionId, TimeZone);
-
-            return hashCode;
+            return HashCode.Combine(HashCode.Combine(StoreKey, BrandId, StoreCode, Name, Address1, City, State), Zip, Country, Nickname, Phone, StatusId, RegionId, TimeZone);
         }
     }
 }

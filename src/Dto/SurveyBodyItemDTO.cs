@@ -78,7 +78,7 @@ namespace Lib_Common.Shared.Dto
         {
             // Keyed by QuestionId, so a question reached twice is kept once, and the first
             // instance seen wins.
-            var ts = new Dictionary<int, SurveyBodyItem_QuestionDTO>();
+            var triggerQuestionsById = new Dictionary<int, SurveyBodyItem_QuestionDTO>();
 
             foreach (var item in this.QuestionItems)
             {
@@ -86,35 +86,33 @@ namespace Lib_Common.Shared.Dto
                 {
                     if (q.HasTriggers_Bool)
                     {
-                        if (!ts.ContainsKey(q.QuestionId))
+                        if (!triggerQuestionsById.ContainsKey(q.QuestionId))
                         {
-                            ts.Add(q.QuestionId, q);
+                            triggerQuestionsById.Add(q.QuestionId, q);
                         }
 
                         // Every trigger entry is cast to SurveyBodyItem_QuestionDTO.
                         // FollowUpQuestionTriggerDTO derives from it, so trigger items pass the
                         // cast.
-                        foreach (SurveyBodyItem_QuestionDTO qt in q.Triggers)
+                        foreach (SurveyBodyItem_QuestionDTO trigger in q.Triggers)
                         {
-                            if (!ts.ContainsKey(qt.QuestionId))
+                            if (!triggerQuestionsById.ContainsKey(trigger.QuestionId))
                             {
-                                ts.Add(qt.QuestionId, qt);
+                                triggerQuestionsById.Add(trigger.QuestionId, trigger);
                             }
                         }
                     }
                 }
             }
 
-            var trQ = ts.Values.ToList();
+            var triggerQuestions = triggerQuestionsById.Values.ToList();
 
             // Rebuilt from QuestionItems rather than from the dictionary, so the original order is
             // kept and only questions inside this block are returned.
-            var result = QuestionItems
+            return QuestionItems
                 .Select(x => (SurveyBodyItem_QuestionDTO)x)
-                .Where(x => trQ.Any(y => y.QuestionId == x.QuestionId))
+                .Where(x => triggerQuestions.Any(y => y.QuestionId == x.QuestionId))
                 .ToList();
-
-            return result;
         }
 
         /// <summary>
@@ -123,15 +121,13 @@ namespace Lib_Common.Shared.Dto
         /// </summary>
         public List<SurveyBodyItem_QuestionDTO> GetRegularQuestions()
         {
-            var trQ = GetTriggerQuestions();
+            var triggerQuestions = GetTriggerQuestions();
 
-            var result = QuestionItems
+            return QuestionItems
                 .Select(x => (SurveyBodyItem_QuestionDTO)x)
                 .ToList()
-                .Where(x => !trQ.Any(y => y.QuestionId == x.QuestionId))
+                .Where(x => !triggerQuestions.Any(y => y.QuestionId == x.QuestionId))
                 .ToList();
-
-            return result;
         }
     }
 
