@@ -84,14 +84,14 @@ namespace Lib_Common.Shared.Model.Campaign {
         [NotMapped]
         public List<CampaignDeliveryMethod> CampaignDeliveryMethods {
             get {
-                List<CampaignDeliveryMethod> l = new List<CampaignDeliveryMethod>();
+                List<CampaignDeliveryMethod> methods = new List<CampaignDeliveryMethod>();
                 if(CommunicationMethod == CampaignCommMethod.CampaignCommEmail || CommunicationMethod == CampaignCommMethod.CampaignCommEmailText) {
-                    l.Add(new CampaignDeliveryMethod() { DeliveryMethodId = 1, CampaignId = CampaignId });
+                    methods.Add(new CampaignDeliveryMethod() { DeliveryMethodId = 1, CampaignId = CampaignId });
                 }
                 if(CommunicationMethod == CampaignCommMethod.CampaignCommText || CommunicationMethod == CampaignCommMethod.CampaignCommEmailText) {
-                    l.Add(new CampaignDeliveryMethod() { DeliveryMethodId = 3, CampaignId = CampaignId });
+                    methods.Add(new CampaignDeliveryMethod() { DeliveryMethodId = 3, CampaignId = CampaignId });
                 }
-                return l;
+                return methods;
             }
         }
 
@@ -106,29 +106,29 @@ namespace Lib_Common.Shared.Model.Campaign {
         public int GetOrdersLookBackPeriod() {
             int lookBackPeriod;
 
-            switch((int) OrderedInId) {
-                case (int) CampaignOrderCount.Last7Days:
+            switch(OrderedInId) {
+                case CampaignOrderCount.Last7Days:
                     lookBackPeriod = 7;
                     break;
-                case (int) CampaignOrderCount.Last2Weeks:
+                case CampaignOrderCount.Last2Weeks:
                     lookBackPeriod = 14;
                     break;
-                case (int) CampaignOrderCount.Last30Days:
+                case CampaignOrderCount.Last30Days:
                     lookBackPeriod = 30;
                     break;
-                case (int) CampaignOrderCount.LastXDays:
+                case CampaignOrderCount.LastXDays:
                     // Throws when OrderedInLastDays is null for this choice.
                     lookBackPeriod = OrderedInLastDays!.Value;
                     break;
-                case (int) CampaignOrderCount.RLastXDays:
+                case CampaignOrderCount.RLastXDays:
                     lookBackPeriod = OrderedInLastDays!.Value;
                     break;
-                case (int) CampaignOrderCount.DaysRange:
+                case CampaignOrderCount.DaysRange:
                     // Length of the day range, for example start 10 and end 40 gives 30; throws if
                     // either end is null.
                     lookBackPeriod = DaysRangeEnd!.Value - DaysRangeStart!.Value;
                     break;
-                case (int) CampaignOrderCount.DateRange:
+                case CampaignOrderCount.DateRange:
                     lookBackPeriod = 0;
                     break;
                 default:
