@@ -27,9 +27,8 @@ public class StoreBase
     /// <returns></returns>
     public DateTime Now()
     {
-        var dt = DateTime.UtcNow;
         var timeZone = TimeZoneInfo.FindSystemTimeZoneById(this.TimeZone);
-        return TimeZoneInfo.ConvertTimeFromUtc(dt, timeZone);
+        return TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, timeZone);
     }
 
     /// <summary>
