@@ -14,7 +14,6 @@ public class Store : StoreBase
     public string RegionId { get; set; }
 
     public IEnumerable<StoreHierarchyFolderStore> StoreHierarchyFolderStores { get; set; }
-    public new List<StoreFeature> StoreFeatures { get => base.StoreFeatures; set => base.StoreFeatures = value; }
     public StoreBanking StoreBanking { get; set; }
 
     public IEnumerable<SurveyStore> SurveyStores { get; set; }
